@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class rotater : MonoBehaviour {
+	public float xSpeed, ySpeed, zSpeed;
+	public bool manual;
 	
 	public rotater() {
 	xSpeed = 1;
